@@ -1,0 +1,83 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using Varwin;
+using Varwin.Public;
+using Varwin.Core.Behaviours.ConstructorLib;
+using Random = UnityEngine.Random;
+
+namespace Varwin
+{
+	public partial class LogicOfScene8 : SceneLogic
+	{
+		private IEnumerator loop()
+		{
+			var logger = BlocklyLogger.EnterScope("b1uv|g:f_%2^d=eX3F/#");
+			logger.Log("vd8J#;9-8c!D$GNnF}H|");
+
+			while (true)
+			{
+				logger.Log("lXdI7Nw@]E3;ICTjA^@q");
+				if (VCompare.NotEmpty(((dynamic) Collection.Get(25).GetBehaviour<InteractionBehaviour>()).IsGrabbed()))
+				{
+					logger.Log("3Fh}g^,cb{V4Yz?xLU4D");
+					((dynamic) Collection.Get(73).GetBehaviour<LightBehaviour>()).ChangeIntensity(8);
+				}
+				else
+				{
+					logger.Log("R*;$q(EIFP1LUn3Ew|3^");
+					((dynamic) Collection.Get(73).GetBehaviour<LightBehaviour>()).ChangeIntensity(0);
+				}
+				
+				yield return null;
+			}
+		}
+
+		private IEnumerator loop_1()
+		{
+			var logger = BlocklyLogger.EnterScope("M*wOM9tam5M-QFfWxgJ*");
+			logger.Log("P+`]7o|JDE517vj^B:B_");
+
+			while (true)
+			{
+				logger.Log("K;7p#riHttk`KYiDX4Z|");
+				if (VCompare.NotEmpty(((dynamic) Collection.Get(19).GetBehaviour<InteractionBehaviour>()).IsGrabbed()))
+				{
+					logger.Log("zL[}C`Ni.{1*{h?IWJK@");
+					((dynamic) Collection.Get(71).GetBehaviour<LightBehaviour>()).ChangeIntensity(8);
+				}
+				else
+				{
+					logger.Log("ltFPbGQk%JTkE*Cj~a_m");
+					((dynamic) Collection.Get(71).GetBehaviour<LightBehaviour>()).ChangeIntensity(0);
+				}
+				
+				yield return null;
+			}
+		}
+
+		private IEnumerator loop_1_1()
+		{
+			var logger = BlocklyLogger.EnterScope("SV4p:H$Tcaze[2W:Lp|.");
+			logger.Log(":.t%5;B~^#.;;JERQi^*");
+
+			while (true)
+			{
+				logger.Log(";q}I0$K;R^kv^kl{0,[C");
+				if (VCompare.NotEmpty(((dynamic) Collection.Get(23).GetBehaviour<InteractionBehaviour>()).IsGrabbed()))
+				{
+					logger.Log("w.U}c=:i$;CfEKgx8g.,");
+					((dynamic) Collection.Get(69).GetBehaviour<LightBehaviour>()).ChangeIntensity(8);
+				}
+				else
+				{
+					logger.Log("+C`^29Y{hz~{hTB+%he=");
+					((dynamic) Collection.Get(69).GetBehaviour<LightBehaviour>()).ChangeIntensity(0);
+				}
+				
+				yield return null;
+			}
+		}
+	}
+}

@@ -1,0 +1,77 @@
+using System.Collections;
+using System.Collections.Generic;
+using Varwin.Core.Behaviours.ConstructorLib;
+using UnityEngine;
+using Varwin;
+
+namespace Varwin
+{
+    public class LogicOfScene8 : SceneLogic
+    {
+        IEnumerator OnShortClick_f_84298c84f99b406eb7d4b34ec3717a()
+        {
+            IBlocklyLogger logger;
+            logger = BlocklyLogger.EnterScope("2`0uyG^qSwt:OGt4.Al_");
+            logger.Log("]{n05l2mIe?f/eRh~FG+");
+            while (true)
+            {
+                logger.Log(";Sqm!;j_O]j}?JdTKvb}");
+                if (VCompare.NotEmpty(((dynamic)Collection.Get(15).GetBehaviour<InteractionBehaviour>()).IsGrabbed()))
+                {
+                    logger.Log("iv.rZPLI}TW[W~]i{[o3");
+                    ((dynamic)Collection.Get(63).GetBehaviour<LightBehaviour>()).ChangeIntensity(8);
+                }
+                else
+                {
+                    logger.Log("uW56ev)MNCYY|r~;7~g0");
+                    ((dynamic)Collection.Get(63).GetBehaviour<LightBehaviour>()).ChangeIntensity(0);
+                }
+                yield return null;
+            }
+        }
+
+        IEnumerator OnShortClick_f_8b6f848fc2a748f9bd614398295a71()
+        {
+            IBlocklyLogger logger;
+            logger = BlocklyLogger.EnterScope("`MaAeR47CyI`8=(uu}s9");
+            logger.Log(")UWb]|[m0tc5h$kRA!@K");
+            while (true)
+            {
+                logger.Log("yri$2]?L~EVLz7WD#ViP");
+                if (VCompare.NotEmpty(((dynamic)Collection.Get(31).GetBehaviour<InteractionBehaviour>()).IsGrabbed()))
+                {
+                    logger.Log(".cgrk]l@T3BvAB6fH@V4");
+                    ((dynamic)Collection.Get(87).GetBehaviour<LightBehaviour>()).ChangeIntensity(8);
+                }
+                else
+                {
+                    logger.Log("2x/E@p{KtiOXF8ws5f*;");
+                    ((dynamic)Collection.Get(87).GetBehaviour<LightBehaviour>()).ChangeIntensity(0);
+                }
+                yield return null;
+            }
+        }
+
+        IEnumerator OnShortClick_f_8e29d9f6667f4ef4b24b3410822580()
+        {
+            IBlocklyLogger logger;
+            logger = BlocklyLogger.EnterScope("qD-Y.F7t!52Fny8m(v`i");
+            logger.Log("z,q?g`|+2G!F0BhF3_4P");
+            while (true)
+            {
+                logger.Log("UKW)|hdE./*#TW(n_ct9");
+                if (VCompare.NotEmpty(((dynamic)Collection.Get(21).GetBehaviour<InteractionBehaviour>()).IsGrabbed()))
+                {
+                    logger.Log("uRlT?LfK3e}w.tO*FY1t");
+                    ((dynamic)Collection.Get(65).GetBehaviour<LightBehaviour>()).ChangeIntensity(8);
+                }
+                else
+                {
+                    logger.Log("z%v{w$1(EWG9!@b~]A[@");
+                    ((dynamic)Collection.Get(65).GetBehaviour<LightBehaviour>()).ChangeIntensity(0);
+                }
+                yield return null;
+            }
+        }
+    }
+}
