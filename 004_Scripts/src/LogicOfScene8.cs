@@ -17,7 +17,7 @@ namespace Varwin
 {    
     public partial class LogicOfScene8 : SceneLogic
     {
-        IEnumerator av()
+        IEnumerator prepare_Constructiond1bc47dcbb604c3da490ecb3769376b2()
         {
             IBlocklyLogger __builtinLogger__ = BlocklyLogger.EnterScope("O6W/GGrlQXH#FM{PZA+M");
 __builtinLogger__.Log("KZL0{dL)$1@WrFO#1$k:");
@@ -42,7 +42,7 @@ BlocklyLogger.ExitScope(__builtinLogger__);
 
         yield return null;
     }
-        IEnumerator ax()
+        IEnumerator prepare_Constructionb99989a5291443fe8002640ac34e5f4f()
         {
             IBlocklyLogger __builtinLogger__ = BlocklyLogger.EnterScope("-MzPVR2oML8*tV|KaKBJ");
 __builtinLogger__.Log("brez5ta.8t6k,+BJlYCb");
@@ -67,7 +67,7 @@ BlocklyLogger.ExitScope(__builtinLogger__);
 
         yield return null;
     }
-        IEnumerator ay()
+        IEnumerator prepare_Constructionfa0e98ad2a9546db827d22e6da59d5b0()
         {
             IBlocklyLogger __builtinLogger__ = BlocklyLogger.EnterScope("uE)mxt1!?]4?3EA64,DK");
 __builtinLogger__.Log("4M(.PTubEv5V?TF2GC#c");
@@ -77,21 +77,21 @@ BlocklyLogger.ExitScope(__builtinLogger__);
 
         yield return null;
     }
-        internal static IEnumerator az()
+        internal static IEnumerator prepare_Constructiond1ab0c2526e042068a7084a1be9aad23()
         {
             var __builtinLogger__ = BlocklyLogger.EnterScope("|-h3EETHX^tFMVf=zr$I");
 BlocklyLogger.ExitScope(__builtinLogger__);
 
         yield return null;
     }
-        internal static IEnumerator ba()
+        internal static IEnumerator prepare_Constructioncce0934d4c55452b8795e1adcb01772d()
         {
             var __builtinLogger__ = BlocklyLogger.EnterScope("l!$o%r8;m(9k!8=89Z%Q");
 BlocklyLogger.ExitScope(__builtinLogger__);
 
         yield return null;
     }
-        internal static IEnumerator bb()
+        internal static IEnumerator prepare_Construction613f6252938e42a79fc450bacdabcb34()
         {
             var __builtinLogger__ = BlocklyLogger.EnterScope("_w~bE]xXEJew1BAR:kk]");
 BlocklyLogger.ExitScope(__builtinLogger__);
@@ -142,14 +142,14 @@ BlocklyLogger.ExitScope(__builtinLogger__);
 
         yield return new WaitForSecondsRealtime(5f);
     }
-        internal static IEnumerator bg()
+        internal static IEnumerator prepare_Construction935e3612deee49369d22a677e689f29f()
         {
             var __builtinLogger__ = BlocklyLogger.EnterScope("81Y?aO9d3]XR)Qu8|KXS");
 BlocklyLogger.ExitScope(__builtinLogger__);
 
         yield return null;
     }
-        internal static IEnumerator bh()
+        internal static IEnumerator prepare_Construction9a8e9e2aa0164d2a9abd39a74a585b5b()
         {
             var __builtinLogger__ = BlocklyLogger.EnterScope("t!!5tA{*z1L,|y};9d!M");
 BlocklyLogger.ExitScope(__builtinLogger__);

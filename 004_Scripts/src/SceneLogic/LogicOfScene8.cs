@@ -11,7 +11,7 @@ namespace Varwin
 {
 	public partial class LogicOfScene8 : SceneLogic
 	{
-		private IEnumerator loop()
+		private IEnumerator prepare_Constructionf7761c2de00043c5825ad8230cf63312()
 		{
 			var logger = BlocklyLogger.EnterScope("b1uv|g:f_%2^d=eX3F/#");
 			logger.Log("vd8J#;9-8c!D$GNnF}H|");
@@ -34,7 +34,7 @@ namespace Varwin
 			}
 		}
 
-		private IEnumerator loop_1()
+		private IEnumerator prepare_Constructionf29a031df3374b75876f4ef1637ed36f()
 		{
 			var logger = BlocklyLogger.EnterScope("M*wOM9tam5M-QFfWxgJ*");
 			logger.Log("P+`]7o|JDE517vj^B:B_");
@@ -57,7 +57,7 @@ namespace Varwin
 			}
 		}
 
-		private IEnumerator loop_1_1()
+		private IEnumerator prepare_Construction59b3b372cf2146feaf12110a9a1215b1()
 		{
 			var logger = BlocklyLogger.EnterScope("SV4p:H$Tcaze[2W:Lp|.");
 			logger.Log(":.t%5;B~^#.;;JERQi^*");

@@ -43,13 +43,13 @@ namespace Varwin.Types.Builder_fa7a9e4e1c0a464886bab4f2a3ee0c48
             [UseValueList(new string[] { "MovementPace" })] [SourceTypeContainer(typeof(EduBotMover.MovementPace))] dynamic movementPace)
         {
             dynamic _movementDirection = default;
-            if (!Validation.ValidateAndConvert(movementDirection, typeof(EduBotMover.MovementDirection), ref _movementDirection))
+            if (!Validation.ValidateAndConvert(movementDirection, typeof(EduBotMover.MovementDirection), out _movementDirection))
             {
                 Debug.LogError(TypeValidationUtils.GetMethodValidateError(this, movementDirection, nameof(EduBotMover_0_MoveInfiniteAction), 0));
                 yield break;
             }
             dynamic _movementPace = default;
-            if (!Validation.ValidateAndConvert(movementPace, typeof(EduBotMover.MovementPace), ref _movementPace))
+            if (!Validation.ValidateAndConvert(movementPace, typeof(EduBotMover.MovementPace), out _movementPace))
             {
                 Debug.LogError(TypeValidationUtils.GetMethodValidateError(this, movementPace, nameof(EduBotMover_0_MoveInfiniteAction), 1));
                 yield break;

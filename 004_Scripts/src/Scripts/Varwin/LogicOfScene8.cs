@@ -13,7 +13,6 @@ namespace Varwin
 {
     public partial class LogicOfScene8 : SceneLogic
     {
-        private SceneLogic.LogicVariable Vremya;
 
         private IEnumerator OnValueChanged__Vremya(object oldValue, object newValue)
         {

@@ -6,9 +6,9 @@ using Varwin;
 
 namespace Varwin
 {
-    public class LogicOfScene8 : SceneLogic
+    public partial class LogicOfScene8 : SceneLogic
     {
-        IEnumerator OnShortClick_f_84298c84f99b406eb7d4b34ec3717a()
+        IEnumerator prepare_Construction878417fc7e5449129895f44dc7399e97()
         {
             IBlocklyLogger logger;
             logger = BlocklyLogger.EnterScope("2`0uyG^qSwt:OGt4.Al_");
@@ -30,7 +30,7 @@ namespace Varwin
             }
         }
 
-        IEnumerator OnShortClick_f_8b6f848fc2a748f9bd614398295a71()
+        IEnumerator prepare_Construction2b35010c47f540fb80273d2936157022()
         {
             IBlocklyLogger logger;
             logger = BlocklyLogger.EnterScope("`MaAeR47CyI`8=(uu}s9");
@@ -52,7 +52,7 @@ namespace Varwin
             }
         }
 
-        IEnumerator OnShortClick_f_8e29d9f6667f4ef4b24b3410822580()
+        IEnumerator prepare_Constructionbb1c392e7b8845dca46e2bac00fcdccb()
         {
             IBlocklyLogger logger;
             logger = BlocklyLogger.EnterScope("qD-Y.F7t!52Fny8m(v`i");

@@ -13,6 +13,8 @@ namespace Varwin.Types.PlaneBackward_99185e58db2946b38b451d6056f0e16b
 	/// </summary>
 	public partial class PlaneBackwardWrapper : Varwin.Wrapper
 	{
+		public readonly VarwinObjectDescriptor VarwinObjectDescriptor;
+		public readonly PlaneBackward PlaneBackward_0;
 		public PlaneBackwardWrapper(GameObject gameObject) : base (gameObject) 
 		{
 			VarwinObjectDescriptor = gameObject.GetComponent<VarwinObjectDescriptor>();

@@ -10,6 +10,8 @@ namespace Varwin.Types.Board_112178d4f5f24831a9438d8983d90d8e
 	
 	public partial class BoardWrapper : Varwin.Wrapper
 	{
+		public readonly VarwinObjectDescriptor VarwinObjectDescriptor;
+		public readonly Board Board_0;
 		
 		public BoardWrapper(GameObject gameObject) : base(gameObject)
 		{

@@ -18,6 +18,8 @@ namespace Varwin.Types.Saw_f30828ab3be6487e93dee3b9d1128fe9
 
 	public partial class SawWrapper : Wrapper
 	{
+		public readonly VarwinObjectDescriptor VarwinObjectDescriptor;
+		public readonly Saw Saw_0;
 		public SawWrapper(GameObject gameObject) : base(gameObject)
 		{
 			VarwinObjectDescriptor = gameObject.GetComponent<VarwinObjectDescriptor>();
