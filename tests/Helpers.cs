@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using UnityEngine;
 using Xunit;
 
 // The scene, its frames and the console are one for the whole process, as in Unity: the tests run one at a time.
@@ -25,5 +26,11 @@ namespace Varwin.Tests
 			}
 			return writer.ToString();
 		}
+	}
+
+	internal static class Expect
+	{
+		/// <summary>The object stands at that point, but for the rounding of the steps it took there.</summary>
+		public static void At(Vector3 expected, Vector3 actual) => Xunit.Assert.True((expected - actual).magnitude < 0.001f, $"expected {expected}, found {actual}");
 	}
 }
