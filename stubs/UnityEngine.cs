@@ -49,11 +49,7 @@ namespace UnityEngine
 		public T GetComponentInChildren<T>(bool includeInactive) where T : Component => gameObject.GetComponentInChildren<T>(includeInactive);
 	}
 
-	public class Behaviour : Component
-	{
-	}
-
-	public class MonoBehaviour : Behaviour
+	public class MonoBehaviour : Component
 	{
 		public Coroutine StartCoroutine(IEnumerator routine) => Frames.Start(routine);
 	}
@@ -64,8 +60,8 @@ namespace UnityEngine
 	public class Transform
 	{
 		private Vector3 local;
+		private Transform parent;
 		public Vector3 eulerAngles;
-		public Transform parent { get; private set; }
 
 		public Vector3 position
 		{

@@ -113,7 +113,6 @@ namespace Varwin
 		public static void Load(string sceneId)
 		{
 			Frames.Stop();
-			CollisionDispatcher.Clear();
 			Debug.Log($"Scene {sceneId} loads");
 		}
 	}
