@@ -85,9 +85,9 @@ namespace Varwin.Tests
 			CollisionDispatcher.OnCollisionStart(Collection.Get(15), Collection.Get(83));
 			Frames.Run(20);
 			Assert.Equal(new Vector3(0, 0, 0), Place(31).eulerAngles);
-			Frames.Run(25);
+			Frames.Run(30);
 			Assert.Equal(new Vector3(270, 270, 0), Place(31).eulerAngles);
-			Assert.Equal(Place(34).position, Place(15).position);
+			Assert.Equal(Place(32).position, Place(15).position);
 			Assert.Equal(Place(36).position, Place(31).position);
 		}
 	}

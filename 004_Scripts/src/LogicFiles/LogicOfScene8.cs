@@ -105,7 +105,7 @@ namespace Varwin
             logger.Log("0tL=u7).;2mjiN^mQm{$");
             Collection.Get(31).GetBehaviour<RotateBehaviour>().SetRotation(DynamicCast.ConvertToVector3(270, 270, 0)); // data: [["Crane", {"type":"CODE_VARIANT","value":"base"},270,270,0]]
             logger.Log("pkgD`-u%@`Z=;QH2!AML");
-            yield return StartCoroutine(Collection.Get(15).GetBehaviour<MotionBehaviour>().MoveToObjectAtSpeed(Collection.Get(34), 1)); // data: [["22", {"type":"CODE_VARIANT","value":"base"},"Left platform connected"],["1", {"type":"CODE_VARIANT","value":"base"},"1м/с"]]
+            yield return StartCoroutine(Collection.Get(15).GetBehaviour<MotionBehaviour>().MoveToObjectAtSpeed(Collection.Get(32), 1)); // data: [["22", {"type":"CODE_VARIANT","value":"base"},"Left platform connected"],["1", {"type":"CODE_VARIANT","value":"base"},"1м/с"]]
             logger.Log("vRHnrb%^ov#%sfvyvn#2");
             Collection.Get(31).GetBehaviour<MotionBehaviour>().SetPosition(DynamicCast.ConvertToVector3(-5.47, 1, 24.005)); // data: [["Crane", {"type":"CODE_VARIANT","value":"base"},-5.47,1,24.005]]
             logger.Log("[A`VJqp4Y}~m?tlkVz)o");
