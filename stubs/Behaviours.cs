@@ -137,9 +137,4 @@ namespace Varwin.Core.Behaviours.ConstructorLib
 
 		public override string ToString() => $"light intensity {Intensity}";
 	}
-
-	// Named by the project's using aliases only.
-	public class SpawnPoint
-	{
-	}
 }

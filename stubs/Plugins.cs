@@ -29,35 +29,11 @@ namespace Unity.Netcode
 	}
 }
 
-namespace DefaultNamespace
-{
-}
-
 namespace IngameDebugConsole
 {
 }
 
 namespace RenderHeads.Media.AVProVideo
-{
-}
-
-namespace SharedSources.SharedLibs.CustomArraySerializer
-{
-}
-
-namespace VarwinCore.Logging
-{
-}
-
-namespace Varwin.Core.Cache
-{
-}
-
-namespace Varwin.Core.Logic
-{
-}
-
-namespace Varwin.Core.ObjectManager
 {
 }
 
@@ -73,84 +49,15 @@ namespace Varwin.Errors
 {
 }
 
-namespace Varwin.Logic
-{
-}
-
-namespace Varwin.ML.Predictor
-{
-}
-
-namespace Varwin.ML.Processors
-{
-}
-
-namespace Varwin.Models.BlocklyLogger
-{
-}
-
 namespace Varwin.Models.Data
 {
-	public class WrapperModelSettings
-	{
-	}
-}
-
-namespace Varwin.Models.Data.Blocks.MathBlocks
-{
-}
-
-namespace Varwin.PUBLIC
-{
-	public class Object
-	{
-	}
-
-	public class Group
-	{
-	}
 }
 
 namespace Varwin.PUN
 {
 }
 
-namespace Varwin.Platform
-{
-}
-
 namespace Varwin.PlatformAdapter
-{
-}
-
-namespace Varwin.PublicBehaviours
-{
-}
-
-namespace Varwin.PublicExtensions
-{
-}
-
-namespace Varwin.PublicScripts.DataTypes
-{
-}
-
-namespace Varwin.PublicTypes
-{
-}
-
-namespace Varwin.ThirdParty
-{
-}
-
-namespace Varwin.Types
-{
-	public class Timer
-	{
-	}
-}
-
-namespace Varwin.Types.EduBot.ManBodyEditorUtilities
 {
 }
 
@@ -159,10 +66,6 @@ namespace Varwin.UI
 }
 
 namespace Varwin.WWW
-{
-}
-
-namespace Varwin.WorkWithPhysX
 {
 }
 

@@ -365,11 +365,6 @@ namespace Varwin.Public
 	{
 	}
 
-	// Named by the project's using aliases only.
-	public class Date
-	{
-	}
-
 	public class ValidationError
 	{
 	}

@@ -5,7 +5,6 @@ using Varwin;
 using Varwin.UI;
 using Varwin.Core.Behaviours;
 using Varwin.Core.Behaviours.ConstructorLib;
-using Varwin.PublicBehaviours;
 
 namespace Varwin
 {

@@ -1,12 +1,10 @@
 using V = Varwin;
-using VarwinCore.Logging;
 using System.Collections;
 using UnityEngine;
 using Varwin;
-using Varwin.PUBLIC;
+using Varwin.Public;
 using Varwin.WWW;
 using Varwin.Core.Behaviours.ConstructorLib;
-using G = Varwin.PUBLIC.Group;
 
 
 namespace Varwin

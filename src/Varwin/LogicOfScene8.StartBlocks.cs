@@ -2,15 +2,10 @@ using System;
 using Varwin.Core;
 using Varwin.Core.Behaviours.ConstructorLib;
 using Varwin.Models.Data;
-using Varwin.Models.Data.Blocks;
 using UnityEngine;
-using Varwin.Core.Logic;
-using Varwin.Logic;
 using System.Collections;
-using Varwin.PUBLIC;
-using Object = Varwin.PUBLIC.Object;
-using Varwin.Models.BlocklyLogger;
-using Varwin.Models.Data.Blocks.MathBlocks;
+using Varwin.Public;
+using Object = UnityEngine.Object;
 
 
 namespace Varwin

@@ -5,13 +5,8 @@ using System.Runtime.CompilerServices;
 using UnityEngine;
 using UnityEngine.Events;
 using Varwin.Core.Behaviours.ConstructorLib;
-using Varwin.Core.Cache;
-using Varwin.Core.ObjectManager;
-using Varwin.Platform;
 using Varwin.PlatformAdapter;
-using WrapperModelSettings = Varwin.Models.Data.WrapperModelSettings;
 using Varwin.Public;
-using SpawnPoint = Varwin.Core.Behaviours.ConstructorLib.SpawnPoint;
 namespace Varwin
 {
     public partial class LogicOfScene8 : SceneLogic

@@ -1,11 +1,8 @@
 using System;
 using System.Runtime;
 using Varwin;
-using Varwin.PublicScripts;
 using Varwin.Types.EduBot;
-using Varwin.Types.EduBot.ManBodyEditorUtilities;
 using Varwin.Public;
-using Varwin.PublicScripts.DataTypes;
 using TMPro;
 using UnityEngine;
 using UnityEngine.Animations;

@@ -1,6 +1,5 @@
 using UnityEngine;
 using Varwin;
-using Varwin.PublicTypes;
 using Varwin.Editor;
 using System.Collections.Generic;
 

@@ -1,4 +1,3 @@
-using DefaultNamespace;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -9,14 +8,10 @@ using Unity.Netcode;
 using TMPro;
 using Varwin;
 using Varwin.Data;
-using Varwin.PublicExtensions;
-using Varwin.ML;
-using Varwin.ML.Predictor;
 using Varwin.UI;
 using Varwin.Public;
 using Object = UnityEngine.Object;
 using RenderHeads.Media.AVProVideo;
-using Varwin.ML.Processors;
 using Varwin.Types.EduBot;
 namespace Varwin.Types.Builder_fa7a9e4e1c0a464886bab4f2a3ee0c48 {
 	public partial class BuilderWrapper : Varwin.Wrapper {

@@ -15,11 +15,8 @@ using Varwin.PlatformAdapter;
 using Varwin.WWW;
 using Types = Varwin.Types;
 using PlatformAdapter = Varwin.PlatformAdapter;
-using ThirdParty = Varwin.ThirdParty;
 using System.Runtime.CompilerServices;
 using Varwin.Types.Builder_fa7a9e4e1c0a464886bab4f2a3ee0c48;
-using Date = Varwin.Public.Date;
-using Timer = Varwin.Types.Timer;
 using Varwin.Types.EduBot;
 
 namespace Varwin.Types.Builder_fa7a9e4e1c0a464886bab4f2a3ee0c48

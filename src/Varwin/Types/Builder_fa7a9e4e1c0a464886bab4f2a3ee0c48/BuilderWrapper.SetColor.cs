@@ -7,7 +7,6 @@ using UnityEngine.Events;
 using UnityEngine.SocialPlatforms;
 using UnityEngine.XR;
 using IngameDebugConsole;
-using Varwin.WorkWithPhysX;
 using Varwin.Data;
 using TMPro;
 using Varwin.XR;

@@ -1,5 +1,4 @@
 using System.Linq;
-using SharedSources.SharedLibs.CustomArraySerializer;
 using TMPro;
 using UnityEngine.UI;
 using Unity.Netcode;
