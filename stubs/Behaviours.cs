@@ -36,8 +36,7 @@ namespace Varwin.Core.Behaviours.ConstructorLib
 		{
 			X,
 			Y,
-			Z,
-			OnX = X
+			Z
 		}
 
 		private int rotation;
@@ -96,8 +95,7 @@ namespace Varwin.Core.Behaviours.ConstructorLib
 		public enum Kinematic
 		{
 			Disabled,
-			Enabled,
-			IsKinematic = Enabled
+			Enabled
 		}
 
 		public Kinematic KinematicSetter { get; set; }

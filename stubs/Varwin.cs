@@ -202,14 +202,6 @@ namespace Varwin
 
 	public static class TypeValidationUtils
 	{
-		public static bool ValidateAndConvert(Type validator, object value, Type type, out dynamic converted)
-		{
-			object[] arguments = { value, type, null };
-			bool valid = (bool)validator.GetMethod(nameof(ValidateAndConvert)).Invoke(null, arguments);
-			converted = arguments[2];
-			return valid;
-		}
-
 		public static string GetMethodValidateError(Wrapper wrapper, object value, string methodName, int argumentIndex) =>
 			$"{wrapper.gameObject.name}: {methodName} does not take {Describe(value)} as argument {argumentIndex + 1}";
 

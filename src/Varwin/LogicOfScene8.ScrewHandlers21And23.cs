@@ -38,7 +38,7 @@ namespace Varwin
             IBlocklyLogger logger = BlocklyLogger.EnterScope("bp:pM-^;rQS:V16o%RtP");
             logger.Log("fFhWX-C0NQWY-d[)0Flt");
             logger.Log("./GT![|%GMP#Y8ld8c!J");
-            Collection.Get(21).GetBehaviour<PhysicsBehaviour>().KinematicSetter = PhysicsBehaviour.Kinematic.IsKinematic;
+            Collection.Get(21).GetBehaviour<PhysicsBehaviour>().KinematicSetter = PhysicsBehaviour.Kinematic.Enabled;
             logger.Log("Rbej?kLnA],]}h%}^BZd");
             yield return StartCoroutine(Collection.Get(21).GetBehaviour<MotionBehaviour>().MoveToObjectAtSpeed(Collection.Get(75), 1));
             logger.Log("=IcWQEGa=Z|[w5MR~l4;");
@@ -70,7 +70,7 @@ namespace Varwin
             IBlocklyLogger logger = BlocklyLogger.EnterScope("S#+ou,)Dg6qw(mmIebUe");
             logger.Log("H0?9sI3Q*-yjs.r#u*P=");
             logger.Log("OWc`}(2B3-8Mwv-Y.yaB");
-            Collection.Get(23).GetBehaviour<PhysicsBehaviour>().KinematicSetter = PhysicsBehaviour.Kinematic.IsKinematic;
+            Collection.Get(23).GetBehaviour<PhysicsBehaviour>().KinematicSetter = PhysicsBehaviour.Kinematic.Enabled;
             logger.Log("p9|w8TaQp[,*nFilny(h");
             yield return StartCoroutine(Collection.Get(23).GetBehaviour<MotionBehaviour>().MoveToObjectAtSpeed(Collection.Get(77), 1));
             logger.Log("B)%7[X+v}$E)fqkk.}(3");

@@ -50,13 +50,13 @@ __builtinLogger__.Log("YE|bhaJ1|L~2-?+3IB^$");
     yield return StartCoroutine(Collection.Get(47).GetBehaviour<MotionBehaviour>().MoveToObjectAtSpeed(Collection.Get(51), 1));
 
     __builtinLogger__.Log("pG@#@qfR}!w9/o@Lh}cD");
-    Collection.Get(47).GetBehaviour<RotateBehaviour>().RotateToObjectAtAxis(Collection.Get(49), RotateBehaviour.RotationToObjectAroundAxis.OnX);
+    Collection.Get(47).GetBehaviour<RotateBehaviour>().RotateToObjectAtAxis(Collection.Get(49), RotateBehaviour.RotationToObjectAroundAxis.X);
 
     __builtinLogger__.Log("rJ{av*M8}T_;pI+myRNn");
     yield return StartCoroutine(Collection.Get(47).GetBehaviour<MotionBehaviour>().MoveToObjectAtSpeed(Collection.Get(49), 1));
 
     __builtinLogger__.Log("B{@X%^Kqsli*$B/tt5]k");
-    Collection.Get(47).GetBehaviour<RotateBehaviour>().RotateToObjectAtAxis(Collection.Get(51), RotateBehaviour.RotationToObjectAroundAxis.OnX);
+    Collection.Get(47).GetBehaviour<RotateBehaviour>().RotateToObjectAtAxis(Collection.Get(51), RotateBehaviour.RotationToObjectAroundAxis.X);
 }
 BlocklyLogger.ExitScope(__builtinLogger__);
 
