@@ -16,15 +16,15 @@ namespace Varwin
             while (true)
             {
                 logger.Log(";Sqm!;j_O]j}?JdTKvb}");
-                if (VCompare.NotEmpty(((dynamic)Collection.Get(15).GetBehaviour<InteractionBehaviour>()).IsGrabbed()))
+                if (VCompare.NotEmpty(Collection.Get(15).GetBehaviour<InteractionBehaviour>().IsGrabbed()))
                 {
                     logger.Log("iv.rZPLI}TW[W~]i{[o3");
-                    ((dynamic)Collection.Get(63).GetBehaviour<LightBehaviour>()).ChangeIntensity(8);
+                    Collection.Get(63).GetBehaviour<LightBehaviour>().ChangeIntensity(8);
                 }
                 else
                 {
                     logger.Log("uW56ev)MNCYY|r~;7~g0");
-                    ((dynamic)Collection.Get(63).GetBehaviour<LightBehaviour>()).ChangeIntensity(0);
+                    Collection.Get(63).GetBehaviour<LightBehaviour>().ChangeIntensity(0);
                 }
                 yield return null;
             }
@@ -38,15 +38,15 @@ namespace Varwin
             while (true)
             {
                 logger.Log("yri$2]?L~EVLz7WD#ViP");
-                if (VCompare.NotEmpty(((dynamic)Collection.Get(31).GetBehaviour<InteractionBehaviour>()).IsGrabbed()))
+                if (VCompare.NotEmpty(Collection.Get(31).GetBehaviour<InteractionBehaviour>().IsGrabbed()))
                 {
                     logger.Log(".cgrk]l@T3BvAB6fH@V4");
-                    ((dynamic)Collection.Get(87).GetBehaviour<LightBehaviour>()).ChangeIntensity(8);
+                    Collection.Get(87).GetBehaviour<LightBehaviour>().ChangeIntensity(8);
                 }
                 else
                 {
                     logger.Log("2x/E@p{KtiOXF8ws5f*;");
-                    ((dynamic)Collection.Get(87).GetBehaviour<LightBehaviour>()).ChangeIntensity(0);
+                    Collection.Get(87).GetBehaviour<LightBehaviour>().ChangeIntensity(0);
                 }
                 yield return null;
             }
@@ -60,15 +60,15 @@ namespace Varwin
             while (true)
             {
                 logger.Log("UKW)|hdE./*#TW(n_ct9");
-                if (VCompare.NotEmpty(((dynamic)Collection.Get(21).GetBehaviour<InteractionBehaviour>()).IsGrabbed()))
+                if (VCompare.NotEmpty(Collection.Get(21).GetBehaviour<InteractionBehaviour>().IsGrabbed()))
                 {
                     logger.Log("uRlT?LfK3e}w.tO*FY1t");
-                    ((dynamic)Collection.Get(65).GetBehaviour<LightBehaviour>()).ChangeIntensity(8);
+                    Collection.Get(65).GetBehaviour<LightBehaviour>().ChangeIntensity(8);
                 }
                 else
                 {
                     logger.Log("z%v{w$1(EWG9!@b~]A[@");
-                    ((dynamic)Collection.Get(65).GetBehaviour<LightBehaviour>()).ChangeIntensity(0);
+                    Collection.Get(65).GetBehaviour<LightBehaviour>().ChangeIntensity(0);
                 }
                 yield return null;
             }

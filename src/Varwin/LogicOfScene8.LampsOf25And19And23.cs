@@ -19,15 +19,15 @@ namespace Varwin
 			while (true)
 			{
 				logger.Log("lXdI7Nw@]E3;ICTjA^@q");
-				if (VCompare.NotEmpty(((dynamic) Collection.Get(25).GetBehaviour<InteractionBehaviour>()).IsGrabbed()))
+				if (VCompare.NotEmpty(Collection.Get(25).GetBehaviour<InteractionBehaviour>().IsGrabbed()))
 				{
 					logger.Log("3Fh}g^,cb{V4Yz?xLU4D");
-					((dynamic) Collection.Get(73).GetBehaviour<LightBehaviour>()).ChangeIntensity(8);
+					Collection.Get(73).GetBehaviour<LightBehaviour>().ChangeIntensity(8);
 				}
 				else
 				{
 					logger.Log("R*;$q(EIFP1LUn3Ew|3^");
-					((dynamic) Collection.Get(73).GetBehaviour<LightBehaviour>()).ChangeIntensity(0);
+					Collection.Get(73).GetBehaviour<LightBehaviour>().ChangeIntensity(0);
 				}
 				
 				yield return null;
@@ -42,15 +42,15 @@ namespace Varwin
 			while (true)
 			{
 				logger.Log("K;7p#riHttk`KYiDX4Z|");
-				if (VCompare.NotEmpty(((dynamic) Collection.Get(19).GetBehaviour<InteractionBehaviour>()).IsGrabbed()))
+				if (VCompare.NotEmpty(Collection.Get(19).GetBehaviour<InteractionBehaviour>().IsGrabbed()))
 				{
 					logger.Log("zL[}C`Ni.{1*{h?IWJK@");
-					((dynamic) Collection.Get(71).GetBehaviour<LightBehaviour>()).ChangeIntensity(8);
+					Collection.Get(71).GetBehaviour<LightBehaviour>().ChangeIntensity(8);
 				}
 				else
 				{
 					logger.Log("ltFPbGQk%JTkE*Cj~a_m");
-					((dynamic) Collection.Get(71).GetBehaviour<LightBehaviour>()).ChangeIntensity(0);
+					Collection.Get(71).GetBehaviour<LightBehaviour>().ChangeIntensity(0);
 				}
 				
 				yield return null;
@@ -65,15 +65,15 @@ namespace Varwin
 			while (true)
 			{
 				logger.Log(";q}I0$K;R^kv^kl{0,[C");
-				if (VCompare.NotEmpty(((dynamic) Collection.Get(23).GetBehaviour<InteractionBehaviour>()).IsGrabbed()))
+				if (VCompare.NotEmpty(Collection.Get(23).GetBehaviour<InteractionBehaviour>().IsGrabbed()))
 				{
 					logger.Log("w.U}c=:i$;CfEKgx8g.,");
-					((dynamic) Collection.Get(69).GetBehaviour<LightBehaviour>()).ChangeIntensity(8);
+					Collection.Get(69).GetBehaviour<LightBehaviour>().ChangeIntensity(8);
 				}
 				else
 				{
 					logger.Log("+C`^29Y{hz~{hTB+%he=");
-					((dynamic) Collection.Get(69).GetBehaviour<LightBehaviour>()).ChangeIntensity(0);
+					Collection.Get(69).GetBehaviour<LightBehaviour>().ChangeIntensity(0);
 				}
 				
 				yield return null;

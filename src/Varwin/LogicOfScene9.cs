@@ -20,7 +20,7 @@ public class LogicOfScene9 : SceneLogic
 			logger.Log("567aaa34-365c-4941-82e4-6f4c46e3e80c");
 			Sluchainii_vopros.Value = VList.GetRandomItem(Voprosi.Value, false);
 			logger.Log("1856b8fe-9dfa-4074-9a3c-da3b51f070af");
-			((dynamic)Collection.Get(6)).EduBotTextBubbles_0_ShowSpeechBubble(VString.Concat("Подай мне", System.Environment.NewLine, System.Environment.NewLine, Sluchainii_vopros.Value));
+			Collection.Get(6).EduBotTextBubbles_0_ShowSpeechBubble(VString.Concat("Подай мне", System.Environment.NewLine, System.Environment.NewLine, Sluchainii_vopros.Value));
 		}
 		BlocklyLogger.ExitScope(logger);
 		yield return null;
@@ -67,11 +67,11 @@ public class LogicOfScene9 : SceneLogic
 		if(VCompare.NotEmpty(VCompare.Equals(VList.GetItemIndexOf(Voprosi.Value, Sluchainii_vopros.Value), VList.GetItemIndexOf(Predmeti.Value, first)))) 
 		{
 			logger.Log("3bd79960-3db1-4f11-a226-181122f5d66a");
-			yield return this.StartCoroutine(((dynamic)Collection.Get(2)).ForceDropFromBothHands());
+			yield return this.StartCoroutine(Collection.Get(2).ForceDropFromBothHands());
 			logger.Log("1c59966c-4670-4d2d-9bdc-cb098a7cc808");
 			Pravilnie_instrumenti.Value = VMath.Sum(Pravilnie_instrumenti.Value, 1);
 			logger.Log("8decbaf8-fc2e-449f-8c5f-b728cea7b4aa");
-			((dynamic)Collection.Get(6)).EduBotTextBubbles_0_ShowSpeechBubble("Отлично, то что нужно!");
+			Collection.Get(6).EduBotTextBubbles_0_ShowSpeechBubble("Отлично, то что нужно!");
 			logger.Log("429f2b56-f440-450d-8fbf-44a10f56facf");
 			yield return this.StartCoroutine(Collection.Get(11).GetBehaviour<MotionBehaviour>().MoveToObjectAtSpeed(Collection.Get(18), 5));
 			logger.Log("fb85487c-9edc-4c90-8649-50bced4216d8");
@@ -86,7 +86,7 @@ public class LogicOfScene9 : SceneLogic
 		else
 		{
 			logger.Log("afe39b8e-feb4-43ce-a4e4-39573e9f94e6");
-			((dynamic)Collection.Get(6)).EduBotTextBubbles_0_ShowSpeechBubble("Нет, мне нужен другой инструмент");
+			Collection.Get(6).EduBotTextBubbles_0_ShowSpeechBubble("Нет, мне нужен другой инструмент");
 			logger.Log("751a8d2d-6a38-4e6f-aeb4-68f5c2907f0a");
 			Collection.Get(11).GetBehaviour<MotionBehaviour>().SetPosition(DynamicCast.ConvertToVector3(7.071779, -0.2150245, 0.8673916));
 		}
@@ -101,11 +101,11 @@ public class LogicOfScene9 : SceneLogic
 		if(VCompare.NotEmpty(VCompare.Equals(VList.GetItemIndexOf(Voprosi.Value, Sluchainii_vopros.Value), VList.GetItemIndexOf(Predmeti.Value, first)))) 
 		{
 			logger.Log("4fdff460-691e-4577-bc63-18549dce26c2");
-			yield return this.StartCoroutine(((dynamic)Collection.Get(2)).ForceDropFromBothHands());
+			yield return this.StartCoroutine(Collection.Get(2).ForceDropFromBothHands());
 			logger.Log("2e933828-6348-480e-bece-feda66993e0c");
 			Pravilnie_instrumenti.Value = VMath.Sum(Pravilnie_instrumenti.Value, 1);
 			logger.Log("d0e458c6-b3e4-4f10-a643-getyudf833");
-			((dynamic)Collection.Get(6)).EduBotTextBubbles_0_ShowSpeechBubble("Верно");
+			Collection.Get(6).EduBotTextBubbles_0_ShowSpeechBubble("Верно");
 			logger.Log("aff04907-fe7c-4e68-a3ad-3e8e203963fd");
 			yield return this.StartCoroutine(Collection.Get(9).GetBehaviour<MotionBehaviour>().MoveToObjectAtSpeed(Collection.Get(22), 5));
 			logger.Log("7ff35b1d-e059-48c3-9076-806afa4bd9ac");
@@ -120,7 +120,7 @@ public class LogicOfScene9 : SceneLogic
 		else
 		{
 			logger.Log("40dc8a56-c3ea-4690-a468-50173fb36050");
-			((dynamic)Collection.Get(6)).EduBotTextBubbles_0_ShowSpeechBubble("Нет, не то");
+			Collection.Get(6).EduBotTextBubbles_0_ShowSpeechBubble("Нет, не то");
 			logger.Log("f4f3b398-3271-4ce4-b0e3-f51da2f14ef9");
 			Collection.Get(9).GetBehaviour<MotionBehaviour>().SetPosition(DynamicCast.ConvertToVector3(9.126678, -0.2782345, -7.82478));
 		}
@@ -135,11 +135,11 @@ public class LogicOfScene9 : SceneLogic
 		if(VCompare.NotEmpty(VCompare.Equals(VList.GetItemIndexOf(Voprosi.Value, Sluchainii_vopros.Value), VList.GetItemIndexOf(Predmeti.Value, first)))) 
 		{
 			logger.Log("6de0ee5d-fae7-4788-aed6-108cea0e6e5a");
-			yield return this.StartCoroutine(((dynamic)Collection.Get(2)).ForceDropFromBothHands());
+			yield return this.StartCoroutine(Collection.Get(2).ForceDropFromBothHands());
 			logger.Log("4a2483b0-541d-4eb5-b171-6592e25659fd");
 			Pravilnie_instrumenti.Value = VMath.Sum(Pravilnie_instrumenti.Value, 1);
 			logger.Log("28e9c547-0e64-45f7-9b9b-5c072ebf78fd");
-			((dynamic)Collection.Get(6)).EduBotTextBubbles_0_ShowSpeechBubble("Да!");
+			Collection.Get(6).EduBotTextBubbles_0_ShowSpeechBubble("Да!");
 			logger.Log("47268444-4d0e-4daf-9f53-7772604259c1");
 			Collection.Get(10).GetBehaviour<RotateBehaviour>().SetRotation(DynamicCast.ConvertToVector3(0, 48.7, 0));
 			logger.Log("35a80de0-a26a-49d5-bee3-22a9701daf03");
@@ -154,7 +154,7 @@ public class LogicOfScene9 : SceneLogic
 		else
 		{
 			logger.Log("c1cb4e50-094a-401f-92e3-5270b032633b");
-			((dynamic)Collection.Get(6)).EduBotTextBubbles_0_ShowSpeechBubble("Нет");
+			Collection.Get(6).EduBotTextBubbles_0_ShowSpeechBubble("Нет");
 			logger.Log("19cf2b29-8f86-424d-a3e6-3b2d40390ef3");
 			Collection.Get(10).GetBehaviour<MotionBehaviour>().SetPosition(DynamicCast.ConvertToVector3(11.29848, 0.4631811, -22.80295));
 		}
@@ -169,11 +169,11 @@ public class LogicOfScene9 : SceneLogic
 		if(VCompare.NotEmpty(VCompare.Equals(VList.GetItemIndexOf(Voprosi.Value, Sluchainii_vopros.Value), VList.GetItemIndexOf(Predmeti.Value, first)))) 
 		{
 			logger.Log("0d973a8e-d3a7-41e7-9ede-7e86795059c0");
-			yield return this.StartCoroutine(((dynamic)Collection.Get(2)).ForceDropFromBothHands());
+			yield return this.StartCoroutine(Collection.Get(2).ForceDropFromBothHands());
 			logger.Log("c6caca0d-7611-4f00-89b8-019ec8707615");
 			Pravilnie_instrumenti.Value = VMath.Sum(Pravilnie_instrumenti.Value, 1);
 			logger.Log("9f7be035-5405-42f4-9009-9e8a1d205909");
-			((dynamic)Collection.Get(6)).EduBotTextBubbles_0_ShowSpeechBubble("Отлично");
+			Collection.Get(6).EduBotTextBubbles_0_ShowSpeechBubble("Отлично");
 			logger.Log("c78589bf-ca9a-4d96-9bfd-dbcb5d7b50a8");
 			Collection.Get(12).GetBehaviour<RotateBehaviour>().SetRotation(DynamicCast.ConvertToVector3(0, 180, 0));
 			logger.Log("72f4b344-8a12-4452-b2c9-b312366ff0ac");
@@ -188,7 +188,7 @@ public class LogicOfScene9 : SceneLogic
 		else
 		{
 			logger.Log("5f7df5fc-7687-4c47-9acb-97af5180513f");
-			((dynamic)Collection.Get(6)).EduBotTextBubbles_0_ShowSpeechBubble("Это не то, что нужно");
+			Collection.Get(6).EduBotTextBubbles_0_ShowSpeechBubble("Это не то, что нужно");
 			logger.Log("76b63d55-30da-4f7e-9bcd-c20614c650e4");
 			Collection.Get(12).GetBehaviour<MotionBehaviour>().SetPosition(DynamicCast.ConvertToVector3(-0.01632173, 0.5052837, -17.9331));
 		}
@@ -217,7 +217,7 @@ public class LogicOfScene9 : SceneLogic
 				logger__540626.Log("6b1b5cda-f7c7-40b3-af20-5d660a88a123");
 				Voprosi.Value = new System.Collections.Generic.List<object>{"Отвёртка", "Молоток", "Пила", "Шуруповерт"};
 				logger__540626.Log("cb7ff73d-3c3e-43d1-909e-0117f461f1df");
-				((dynamic)Collection.Get(2)).PointerSettings_0_PointerLenght = 5;
+				Collection.Get(2).PointerSettings_0_PointerLenght = 5;
 				BlocklyLogger.ExitScope(logger__540626);
 				runningCoroutinesCounter -= 1;
 				yield return null;
@@ -287,7 +287,7 @@ public class LogicOfScene9 : SceneLogic
 		logger.Log("b13006da-f160-4d72-ba45-c39a3c7474f1");
 		Vremya.Value = 100;
 		logger.Log("b13006da-f160-4d72-ba45-c39a3c7474f1");
-		((dynamic)Collection.Get(27)).SetTextBlockly(VString.Concat("Осталось  времени:", System.Environment.NewLine, Vremya.Value));
+		Collection.Get(27).SetTextBlockly(VString.Concat("Осталось  времени:", System.Environment.NewLine, Vremya.Value));
 		BlocklyLogger.ExitScope(logger);
 		yield return null;
 	}
@@ -303,14 +303,14 @@ public class LogicOfScene9 : SceneLogic
 			logger_677516.Log("11515307-0d11-4fe7-bf26-ae91fc735e93");
 			yield return new WaitForSecondsRealtime(DynamicCast.ConvertToFloat(1));
 			logger_677516.Log("5fa8cbda-9b5b-11e9-a2a3-2a2ae2dbcce4");
-			((dynamic)Collection.Get(27)).SetTextBlockly(VString.Concat("Осталось  времени:", System.Environment.NewLine, Vremya.Value));
+			Collection.Get(27).SetTextBlockly(VString.Concat("Осталось  времени:", System.Environment.NewLine, Vremya.Value));
 		}
 		logger_677516.Log("59147508-9b5b-11e9-a2a3-2a2ae2dbcce4");
-		((dynamic)Collection.Get(27)).SetTextBlockly("К сожалению время вышло");
+		Collection.Get(27).SetTextBlockly("К сожалению время вышло");
 		logger_677516.Log("a93ce267-e4bb-47b5-b1ee-546e18cf9b59");
-		((dynamic)Collection.Get(2)).IsWasdMovementAllowed = DynamicValueDictionary.Get("Varwin.Types.Player_02ee52372e1f4808989462dffbeee1a2.Player.AllowedStates.Prohibited");
+		Collection.Get(2).IsWasdMovementAllowed = DynamicValueDictionary.Get("Varwin.Types.Player_02ee52372e1f4808989462dffbeee1a2.Player.AllowedStates.Prohibited");
 		logger_677516.Log("1d7e3ab4-3c32-4cbb-b63a-e916c706824c");
-		((dynamic)Collection.Get(2)).TeleportToObject(Collection.Get(1));
+		Collection.Get(2).TeleportToObject(Collection.Get(1));
 		logger_677516.Log("0feb1764-9b5c-11e9-a2a3-2a2ae2dbcce4");
 		Collection.Get(29).GetBehaviour<MotionBehaviour>().SetPosition(DynamicCast.ConvertToVector3(7.607088, 1.3, -16.61065));
 		yield return null;
@@ -327,7 +327,7 @@ public class LogicOfScene9 : SceneLogic
 				logger_723631.Log("55159b76-9b5b-11e9-a2a3-2a2ae2dbcce4");
 				yield return new WaitForSecondsRealtime(DynamicCast.ConvertToFloat(5));
 				logger_723631.Log("55159b76-9b5b-11e9-a2a3-2a2ae2dbcce4");
-				((dynamic)Collection.Get(6)).EduBotTextBubbles_0_ShowSpeechBubble("Ура! Можем заходить");
+				Collection.Get(6).EduBotTextBubbles_0_ShowSpeechBubble("Ура! Можем заходить");
 				logger_723631.Log("5515c916-9b5b-11e9-a2a3-2a2ae2dbcce4");
 				yield return new WaitForSecondsRealtime(DynamicCast.ConvertToFloat(5));
 				logger_723631.Log("55161874-9b5b-11e9-a2a3-2a2ae2dbcce4");
@@ -368,27 +368,27 @@ public class LogicOfScene9 : SceneLogic
 		IBlocklyLogger logger = BlocklyLogger.EnterScope("3021f584-5eb6-4fb2-a36f-9079ed928da8");
 		logger.Log("f0bb15c4-9dc2-45d1-b6e3-a1033b34848a");
 		logger.Log("1946f016-2c3d-4745-8fcd-6201f1c53d62");
-		((dynamic)Collection.Get(6)).EduBotTextBubbles_0_ShowSpeechBubble("Привет, ты наверное новый работник?");
+		Collection.Get(6).EduBotTextBubbles_0_ShowSpeechBubble("Привет, ты наверное новый работник?");
 		logger.Log("1946f016-2c3d-4745-8fcd-6201f1c53d62");
 		yield return new WaitForSecondsRealtime(DynamicCast.ConvertToFloat(5));
 		logger.Log("1946f016-2c3d-4745-8fcd-6201f1c53d62");
-		((dynamic)Collection.Get(6)).EduBotTextBubbles_0_ShowSpeechBubble("Нам пора в мастерскую");
+		Collection.Get(6).EduBotTextBubbles_0_ShowSpeechBubble("Нам пора в мастерскую");
 		logger.Log("1946f016-2c3d-4745-8fcd-6201f1c53d62");
 		yield return new WaitForSecondsRealtime(DynamicCast.ConvertToFloat(5));
 		logger.Log("1946f016-2c3d-4745-8fcd-6201f1c53d62");
-		yield return this.StartCoroutine(((dynamic)Collection.Get(6)).EduBotMover_0_MoveToObjectAction(DynamicValueDictionary.Get("Varwin.Types.EduBot.EduBotMover.MovementPace.Run"), Collection.Get(7)));
+		yield return this.StartCoroutine(Collection.Get(6).EduBotMover_0_MoveToObjectAction(DynamicValueDictionary.Get("Varwin.Types.EduBot.EduBotMover.MovementPace.Run"), Collection.Get(7)));
 		logger.Log("1946f016-2c3d-4745-8fcd-6201f1c53d62");
 		yield return this.StartCoroutine(Collection.Get(6).GetBehaviour<RotateBehaviour>().LookAtObjectWithSpeedAtAxis(Collection.Get(2), 100, RotateBehaviour.RotationToObjectAroundAxis.Z));
 		logger.Log("1946f016-2c3d-4745-8fcd-6201f1c53d62");
-		((dynamic)Collection.Get(6)).EduBotTextBubbles_0_ShowSpeechBubble("О нет! Похоже дверь сломалась");
+		Collection.Get(6).EduBotTextBubbles_0_ShowSpeechBubble("О нет! Похоже дверь сломалась");
 		logger.Log("1946f016-2c3d-4745-8fcd-6201f1c53d62");
 		yield return new WaitForSecondsRealtime(DynamicCast.ConvertToFloat(5));
 		logger.Log("1946f016-2c3d-4745-8fcd-6201f1c53d62");
-		((dynamic)Collection.Get(6)).EduBotTextBubbles_0_ShowSpeechBubble("Нам нужно скорее её починить, иначе мы опоздаем на работу");
+		Collection.Get(6).EduBotTextBubbles_0_ShowSpeechBubble("Нам нужно скорее её починить, иначе мы опоздаем на работу");
 		logger.Log("1946f016-2c3d-4745-8fcd-6201f1c53d62");
 		yield return new WaitForSecondsRealtime(DynamicCast.ConvertToFloat(5));
 		logger.Log("1946f016-2c3d-4745-8fcd-6201f1c53d62");
-		((dynamic)Collection.Get(6)).EduBotTextBubbles_0_ShowSpeechBubble("Я буду называть инструменты, а тебе нужно их найти");
+		Collection.Get(6).EduBotTextBubbles_0_ShowSpeechBubble("Я буду называть инструменты, а тебе нужно их найти");
 		logger.Log("1946f016-2c3d-4745-8fcd-6201f1c53d62");
 		yield return new WaitForSecondsRealtime(DynamicCast.ConvertToFloat(5));
 		logger.Log("1946f016-2c3d-4745-8fcd-6201f1c53d62");
