@@ -23,7 +23,7 @@ Collection.Get(3).GetBehaviour<Varwin.Core.Behaviours.ConstructorLib.RotateBehav
 _BlocklyLogger1.Log("]pjbrbrQ-7vvEl$?ML;}");
 Collection.Get(3).GetBehaviour<Varwin.Core.Behaviours.ConstructorLib.RotateBehaviour>().SetRotation(DynamicCast.ConvertToVector3(0, 0, 0));
 _BlocklyLogger1.Log("6*,!W}__dcU(g~kDGCQ2");
-                int repeat_end = Convert.ToInt32(4);
+                int repeat_end = 4;
                 int count = 0;
                 while(count < repeat_end)
                 {
@@ -94,35 +94,25 @@ BlocklyLogger.ExitScope(_BlocklyLogger1);
             IBlocklyLogger _BlocklyLogger2 = BlocklyLogger.EnterScope("HThBh$qW*kpJ.kGPv/Ef");
 _BlocklyLogger2.Log("C+82%|e%qcc)$P+_6*o8");
 LogicUtils.AddEventHandler(this, Collection.Get(3).GetBehaviour<Varwin.Core.Behaviours.ConstructorLib.InteractionBehaviour>(), "OnObjectUsed", "OnObjectUsedHandler1");
-Varwin.Public.CollisionDispatcher.CollisionHandler CollisionHandler1_handler = new Varwin.Public.CollisionDispatcher.CollisionHandler(CollisionHandler1);
-Varwin.Public.CollisionDispatcher.AddCollisionStartHandler(Collection.Get(21), Collection.Get(3), CollisionHandler1_handler);
+Varwin.Public.CollisionDispatcher.AddCollisionStartHandler(Collection.Get(21), Collection.Get(3), new Varwin.Public.CollisionDispatcher.CollisionHandler(CollisionHandler1));
 
-Varwin.Public.CollisionDispatcher.CollisionHandler CollisionHandler2_handler = new Varwin.Public.CollisionDispatcher.CollisionHandler(CollisionHandler2);
-Varwin.Public.CollisionDispatcher.AddCollisionStartHandler(Collection.Get(21), Collection.Get(75), CollisionHandler2_handler);
+Varwin.Public.CollisionDispatcher.AddCollisionStartHandler(Collection.Get(21), Collection.Get(75), new Varwin.Public.CollisionDispatcher.CollisionHandler(CollisionHandler2));
 
-Varwin.Public.CollisionDispatcher.CollisionHandler CollisionHandler3_handler = new Varwin.Public.CollisionDispatcher.CollisionHandler(CollisionHandler3);
-Varwin.Public.CollisionDispatcher.AddCollisionStartHandler(Collection.Get(23), Collection.Get(3), CollisionHandler3_handler);
+Varwin.Public.CollisionDispatcher.AddCollisionStartHandler(Collection.Get(23), Collection.Get(3), new Varwin.Public.CollisionDispatcher.CollisionHandler(CollisionHandler3));
 
-Varwin.Public.CollisionDispatcher.CollisionHandler CollisionHandler4_handler = new Varwin.Public.CollisionDispatcher.CollisionHandler(CollisionHandler4);
-Varwin.Public.CollisionDispatcher.AddCollisionStartHandler(Collection.Get(23), Collection.Get(77), CollisionHandler4_handler);
+Varwin.Public.CollisionDispatcher.AddCollisionStartHandler(Collection.Get(23), Collection.Get(77), new Varwin.Public.CollisionDispatcher.CollisionHandler(CollisionHandler4));
 
-Varwin.Public.CollisionDispatcher.CollisionHandler CollisionHandler5_handler = new Varwin.Public.CollisionDispatcher.CollisionHandler(CollisionHandler5);
-Varwin.Public.CollisionDispatcher.AddCollisionStartHandler(Collection.Get(19), Collection.Get(3), CollisionHandler5_handler);
+Varwin.Public.CollisionDispatcher.AddCollisionStartHandler(Collection.Get(19), Collection.Get(3), new Varwin.Public.CollisionDispatcher.CollisionHandler(CollisionHandler5));
 
-Varwin.Public.CollisionDispatcher.CollisionHandler CollisionHandler6_handler = new Varwin.Public.CollisionDispatcher.CollisionHandler(CollisionHandler6);
-Varwin.Public.CollisionDispatcher.AddCollisionStartHandler(Collection.Get(19), Collection.Get(79), CollisionHandler6_handler);
+Varwin.Public.CollisionDispatcher.AddCollisionStartHandler(Collection.Get(19), Collection.Get(79), new Varwin.Public.CollisionDispatcher.CollisionHandler(CollisionHandler6));
 
-Varwin.Public.CollisionDispatcher.CollisionHandler CollisionHandler7_handler = new Varwin.Public.CollisionDispatcher.CollisionHandler(CollisionHandler7);
-Varwin.Public.CollisionDispatcher.AddCollisionStartHandler(Collection.Get(25), Collection.Get(3), CollisionHandler7_handler);
+Varwin.Public.CollisionDispatcher.AddCollisionStartHandler(Collection.Get(25), Collection.Get(3), new Varwin.Public.CollisionDispatcher.CollisionHandler(CollisionHandler7));
 
-Varwin.Public.CollisionDispatcher.CollisionHandler CollisionHandler8_handler = new Varwin.Public.CollisionDispatcher.CollisionHandler(CollisionHandler8);
-Varwin.Public.CollisionDispatcher.AddCollisionStartHandler(Collection.Get(25), Collection.Get(81), CollisionHandler8_handler);
+Varwin.Public.CollisionDispatcher.AddCollisionStartHandler(Collection.Get(25), Collection.Get(81), new Varwin.Public.CollisionDispatcher.CollisionHandler(CollisionHandler8));
 
-Varwin.Public.CollisionDispatcher.CollisionHandler CollisionHandler9_handler = new Varwin.Public.CollisionDispatcher.CollisionHandler(CollisionHandler9);
-Varwin.Public.CollisionDispatcher.AddCollisionStartHandler(Collection.Get(31), Collection.Get(85), CollisionHandler9_handler);
+Varwin.Public.CollisionDispatcher.AddCollisionStartHandler(Collection.Get(31), Collection.Get(85), new Varwin.Public.CollisionDispatcher.CollisionHandler(CollisionHandler9));
 
-Varwin.Public.CollisionDispatcher.CollisionHandler CollisionHandler10_handler = new Varwin.Public.CollisionDispatcher.CollisionHandler(CollisionHandler10);
-Varwin.Public.CollisionDispatcher.AddCollisionStartHandler(Collection.Get(15), Collection.Get(83), CollisionHandler10_handler);
+Varwin.Public.CollisionDispatcher.AddCollisionStartHandler(Collection.Get(15), Collection.Get(83), new Varwin.Public.CollisionDispatcher.CollisionHandler(CollisionHandler10));
 
 BlocklyLogger.ExitScope(_BlocklyLogger2);
         }

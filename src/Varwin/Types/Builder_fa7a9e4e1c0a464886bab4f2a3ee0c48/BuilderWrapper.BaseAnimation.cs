@@ -24,10 +24,7 @@ namespace Varwin.Types.Builder_fa7a9e4e1c0a464886bab4f2a3ee0c48
                 yield break;
             }
             
-            var validated_animation_0 = (global::Varwin.Types.EduBot.EduBotAnimationController.BaseAnimations)animation_0;
-            var validated_options_1 = (global::Varwin.Types.EduBot.EduBotCustomRuntimeAnimationController.PlayOptions)options_1; 
-		
-            yield return Varwin.DebugUtils.StartCoroutineWithTryCatch(AnimationController.PlayAnimation(validated_animation_0, validated_options_1), VarwinObjectDescriptor.gameObject);
+            yield return Varwin.DebugUtils.StartCoroutineWithTryCatch(AnimationController.PlayAnimation((global::Varwin.Types.EduBot.EduBotAnimationController.BaseAnimations)animation_0, (global::Varwin.Types.EduBot.EduBotCustomRuntimeAnimationController.PlayOptions)options_1), VarwinObjectDescriptor.gameObject);
         }
 
         [LogicGroupAttribute("Animations", null, null, null, null, null, null, "动画", null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, "애니메이션", null, null, null, null, null, null, "Анимации", null, null, null, null, null, null, null, null, null, null, null)]

@@ -40,11 +40,7 @@ namespace Varwin.Types.Builder_fa7a9e4e1c0a464886bab4f2a3ee0c48
                 yield break;
             }
 
-            EduBotMover mover = Mover;
-            EduBotMover.MovementPace movementPace_casted = (EduBotMover.MovementPace) movementPace_validated;
-            Wrapper wrapper_casted = (Wrapper) wrapper_validated;
-
-            yield return DebugUtils.StartCoroutineWithTryCatch(mover.MoveToObjectAction(movementPace_casted, wrapper_casted), VarwinObjectDescriptor.gameObject);
+            yield return DebugUtils.StartCoroutineWithTryCatch(Mover.MoveToObjectAction((EduBotMover.MovementPace) movementPace_validated, (Wrapper) wrapper_validated), VarwinObjectDescriptor.gameObject);
         }
     }
 }

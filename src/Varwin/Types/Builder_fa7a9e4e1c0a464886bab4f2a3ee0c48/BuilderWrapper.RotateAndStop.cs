@@ -38,14 +38,14 @@ namespace Varwin.Types.Builder_fa7a9e4e1c0a464886bab4f2a3ee0c48
                 UnityEngine.Debug.LogError(TypeValidationUtils.GetMethodValidateError(this, time, "EduBotMover_0_RotateForDegreesAction", 2));
                 yield break;
             }
-            yield return DebugUtils.StartCoroutineWithTryCatch(this.Mover.RotateForDegreesAction(((float)(convertedAngle)), ((Varwin.Types.EduBot.EduBotMover.RotationDirection)(convertedRotationDirection)), ((float)(convertedTime))), this.VarwinObjectDescriptor.gameObject);
+            yield return DebugUtils.StartCoroutineWithTryCatch(this.Mover.RotateForDegreesAction((float)convertedAngle, (Varwin.Types.EduBot.EduBotMover.RotationDirection)convertedRotationDirection, (float)convertedTime), this.VarwinObjectDescriptor.gameObject);
         }
         
         [Varwin.LogicGroupAttribute("Movement", null, null, null, null, null, null, "运动", null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, "이동 애니메이션", null, null, null, null, null, null, "Движение", null, null, null, null, null, null, null, null, null, null, null)]
         [Varwin.ActionAttribute("stop any movement", null, null, null, null, null, null, "停止任何移動", null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, "모든 이동 중지", null, null, null, null, null, null, "остановить любое движение", null, null, null, null, null, null, null, null, null, null, null)]
         public void EduBotMover_0_StopMovement()
         {
-            DebugUtils.ExecuteActionWithTryCatch(new Action(()=> this.Mover.StopMovement()), this.VarwinObjectDescriptor.gameObject);
+            DebugUtils.ExecuteActionWithTryCatch(() => this.Mover.StopMovement(), this.VarwinObjectDescriptor.gameObject);
         }
     }
 }
