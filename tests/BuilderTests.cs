@@ -82,14 +82,14 @@ namespace Varwin.Tests
 
 			Assert.Equal(2f, bot.EduBotCustomRuntimeAnimationController_0_GetAnimationLength(1));
 			logic.StartCoroutine(bot.EduBotCustomRuntimeAnimationController_0_PlayCustomAnimation(1, "Once"));
-			Assert.Same(Builder.AnimationController2.Clips[1], Builder.AnimationController2.Playing);
+			Assert.Same(Builder.CustomAnimationController.Clips[1], Builder.CustomAnimationController.Playing);
 			Frames.Run(2.1f);
-			Assert.Null(Builder.AnimationController2.Playing);
+			Assert.Null(Builder.CustomAnimationController.Playing);
 			logic.StartCoroutine(bot.EduBotCustomRuntimeAnimationController_0_PlayCustomAnimation(0, "Repeatedly"));
 			Frames.Run(3);
-			Assert.Same(Builder.AnimationController2.Clips[0], Builder.AnimationController2.Playing);
+			Assert.Same(Builder.CustomAnimationController.Clips[0], Builder.CustomAnimationController.Playing);
 			bot.EduBotCustomRuntimeAnimationController_0_StopCustomAnimation();
-			Assert.Null(Builder.AnimationController2.Playing);
+			Assert.Null(Builder.CustomAnimationController.Playing);
 
 			bot.EduBotCustomRuntimeAnimationController_0_AnimationOffset = 0.3;
 			Assert.Equal(0.3f, bot.EduBotCustomRuntimeAnimationController_0_AnimationOffset);

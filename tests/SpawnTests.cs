@@ -24,14 +24,14 @@ namespace Varwin.Tests
 			Assert.IsType<ScrewdriverSingle>(((ScrewdriverSingleWrapper)Collection.Get(3)).ScrewdriverSingle_0);
 			Assert.IsType<Board>(((BoardWrapper)Collection.Get(36)).Board_0);
 			var builder = (BuilderWrapper)Collection.Get(88);
-			Assert.IsType<Builder>(builder.ObjectBuilder);
+			Assert.IsType<Builder>(builder.Builder_0);
 
 			foreach (FieldInfo field in typeof(BuilderWrapper).GetFields())
 			{
 				Assert.True(field.GetValue(builder) != null, field.Name);
 			}
 			Assert.NotSame(builder.PrimaryHand, builder.SecondaryHand);
-			Assert.Same(builder.AnimationController2, builder.VarwinObjectDescriptor.Components.Find(part => part.Name == "EduBotCustomRuntimeAnimationController_0").Component);
+			Assert.Same(builder.CustomAnimationController, builder.VarwinObjectDescriptor.Components.Find(part => part.Name == "EduBotCustomRuntimeAnimationController_0").Component);
 			Assert.Equal(EduBotMover.MovementPace.Run, DynamicValueDictionary.Get("Varwin.Types.EduBot.EduBotMover.MovementPace.Run"));
 			Assert.Equal(EduBotManBodyEditor.BeardVariants.Variant7, DynamicValueDictionary.Get("Varwin.Types.EduBot.EduBotManBodyEditor.BeardVariants.Variant7"));
 		}

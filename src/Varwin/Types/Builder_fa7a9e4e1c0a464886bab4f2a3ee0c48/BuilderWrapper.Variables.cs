@@ -84,7 +84,7 @@ namespace Varwin.Types.Builder_fa7a9e4e1c0a464886bab4f2a3ee0c48
                 return DebugUtils.ExecuteFunctionWithTryCatch(
                     () => 
                     {
-                        return AnimationController2.AnimationOffset;
+                        return CustomAnimationController.AnimationOffset;
 
                     },
                     VarwinObjectDescriptor.gameObject
@@ -99,7 +99,7 @@ namespace Varwin.Types.Builder_fa7a9e4e1c0a464886bab4f2a3ee0c48
                     return;
                 }
 
-                DebugUtils.ExecuteActionWithTryCatch(()=>AnimationController2.AnimationOffset = (System.Single)__converted_value, VarwinObjectDescriptor.gameObject);
+                DebugUtils.ExecuteActionWithTryCatch(()=>CustomAnimationController.AnimationOffset = (System.Single)__converted_value, VarwinObjectDescriptor.gameObject);
             }
         }
     }

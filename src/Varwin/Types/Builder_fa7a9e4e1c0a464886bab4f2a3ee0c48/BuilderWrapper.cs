@@ -12,12 +12,12 @@ namespace Varwin.Types.Builder_fa7a9e4e1c0a464886bab4f2a3ee0c48
 	public partial class BuilderWrapper : Wrapper
 	{    
 		public readonly VarwinObjectDescriptor VarwinObjectDescriptor;
-		public readonly Builder ObjectBuilder;
+		public readonly Builder Builder_0;
 		public readonly EduBotManBodyEditor BodyEditor;
 		public readonly EduBotHeadWear HeadWear;
 		public readonly EduBotCloth Cloth;
 		public readonly EduBotAnimationController AnimationController;
-		public readonly EduBotCustomRuntimeAnimationController AnimationController2;
+		public readonly EduBotCustomRuntimeAnimationController CustomAnimationController;
 		public readonly EduBotMover Mover;
 		public readonly EduBotInteraction Interaction;
 		public readonly BodyPartIndexesStorage BodyPartIndexes;
@@ -46,12 +46,12 @@ namespace Varwin.Types.Builder_fa7a9e4e1c0a464886bab4f2a3ee0c48
 		public BuilderWrapper(GameObject gameObject) : base(gameObject)
 		{
 			VarwinObjectDescriptor = gameObject.GetComponent<VarwinObjectDescriptor>();
-			ObjectBuilder = (Builder) VarwinObjectDescriptor.GetComponentInChildren<VarwinObject>(true);
+			Builder_0 = (Builder) VarwinObjectDescriptor.GetComponentInChildren<VarwinObject>(true);
 			BodyEditor = (EduBotManBodyEditor) VarwinObjectDescriptor.Components.FirstOrDefault(x => x.Name == "EduBotManBodyEditor_0")?.Component;
 			HeadWear = (EduBotHeadWear) VarwinObjectDescriptor.Components.FirstOrDefault(x => x.Name == "EduBotHeadWear_0")?.Component;
 			Cloth = (EduBotCloth) VarwinObjectDescriptor.Components.FirstOrDefault(x => x.Name == "EduBotCloth_0")?.Component;
 			AnimationController = (EduBotAnimationController) VarwinObjectDescriptor.Components.FirstOrDefault(x => x.Name == "EduBotAnimationController_0")?.Component;
-			AnimationController2 = (EduBotCustomRuntimeAnimationController) VarwinObjectDescriptor.Components.FirstOrDefault(x => x.Name == "EduBotCustomRuntimeAnimationController_0")?.Component;
+			CustomAnimationController = (EduBotCustomRuntimeAnimationController) VarwinObjectDescriptor.Components.FirstOrDefault(x => x.Name == "EduBotCustomRuntimeAnimationController_0")?.Component;
 			Mover = (EduBotMover) VarwinObjectDescriptor.Components.FirstOrDefault(x => x.Name == "EduBotMover_0")?.Component;
 			Interaction = (EduBotInteraction) VarwinObjectDescriptor.Components.FirstOrDefault(x => x.Name == "EduBotInteraction_0")?.Component;
 			BodyPartIndexes = (BodyPartIndexesStorage) VarwinObjectDescriptor.Components.FirstOrDefault(x => x.Name == "BodyPartIndexesStorage_0")?.Component;
